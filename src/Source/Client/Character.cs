@@ -1,0 +1,4 @@
+public class Character
+{
+	public PlayerInfo Info = new();
+}
