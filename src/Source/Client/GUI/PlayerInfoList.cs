@@ -6,9 +6,9 @@ public class PlayerInfoList
 {
 	public System.Collections.Generic.List<string> Info;
 	private Character m_player;
-	public System.Action<string> OnUsed;
+	public Action<string> OnUsed;
 	private HeaderColumn[] m_columns;
-	public System.Action<int> OnSelected;
+	public Action<int> OnSelected;
 	private int m_selectedItem = -1;
 	private int m_firstItem;
 
