@@ -15,7 +15,7 @@ public class PlayerInfoList
 	public PlayerInfoList(Character player, HeaderColumn[] columns)
 	{
 		this.m_player = player;
-		this.Info = player.Info.State.Keys.ToList<string>();
+		this.Info = player.Info.State.Keys.ToList();
 		this.m_columns = columns;
 	}
 
