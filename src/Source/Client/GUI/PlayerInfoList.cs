@@ -38,7 +38,7 @@ public class PlayerInfoList
 			this.m_selectedItem = item;
 			if (this.OnSelected != null)
 			{
-				this.OnSelected.Invoke(this.m_selectedItem);
+				this.OnSelected(this.m_selectedItem);
 			}
 		}, (string item) => true, this.OnUsed);
 	}
